@@ -80,8 +80,8 @@ namespace UnityEngine
 
         public static bool GetKey(string name) => held.Contains(name);
         public static bool GetKey(KeyCode key) => held.Contains(Name(key));
-        public static bool GetKeyDown(KeyCode key) => held.Contains(Name(key)) && !heldBefore.Contains(Name(key));
-        public static bool GetKeyUp(KeyCode key) => heldBefore.Contains(Name(key)) && !held.Contains(Name(key));
+        public static bool GetKeyDown(KeyCode key) => GetKey(key) && !heldBefore.Contains(Name(key));
+        public static bool GetKeyUp(KeyCode key) => heldBefore.Contains(Name(key)) && !GetKey(key);
 
         static string Name(KeyCode key) => key.ToString().ToLowerInvariant();
     }
