@@ -28,15 +28,15 @@ public class OsoujiKunR : MonoBehaviour
     void Update()
     {
         if(Input.GetKeyDown(KeyCode.Space)){
-            // Press and release both set 2.5, so the lift and the return cancel and the object
-            // ends where it started.
-            moveSpeed=2.5f;
-            transform.Translate(0,moveSpeed,0);
+            // Press and release both use 2.5, so the lift and the return cancel and the object
+            // ends where it started; moveSpeed stays the bobbing's own.
+            float liftSpeed=2.5f;
+            transform.Translate(0,liftSpeed,0);
             Debug.Log("いけぇオソウジ君！");
         }
         if(Input.GetKeyUp(KeyCode.Space)){
-            moveSpeed=2.5f;
-            transform.Translate(0,-moveSpeed,0);
+            float liftSpeed=2.5f;
+            transform.Translate(0,-liftSpeed,0);
             Debug.Log("おかえりオソウジ君！");
         }
     }

@@ -96,5 +96,10 @@ public class ScriptTests
         Frames(osoujiKun, 1);
         Assert.Equal(Vector3.Zero, osoujiKun.transform.position);
         Assert.Contains("おかえりオソウジ君！", log.ToString());
+        // Space pressed between a bob's rise and fall leaves the bobs as they were.
+        var early = Started<OsoujiKunR>();
+        Frames(early, 1, "space");
+        Frames(early, 11);
+        Assert.Equal(0, early.transform.position.Y, 5);
     }
 }
