@@ -5,6 +5,9 @@ using UnityEngine;
 public class OsoujiKunR : MonoBehaviour
 {
     public float moveSpeed=0.1f;
+    // Press and release both use 2.5, so the lift and the return cancel and the object ends where
+    // it started; moveSpeed stays the bobbing's own.
+    const float liftSpeed=2.5f;
     // Start is called before the first frame update
     void Start()
     {
@@ -28,14 +31,10 @@ public class OsoujiKunR : MonoBehaviour
     void Update()
     {
         if(Input.GetKeyDown(KeyCode.Space)){
-            // Press and release both use 2.5, so the lift and the return cancel and the object
-            // ends where it started; moveSpeed stays the bobbing's own.
-            float liftSpeed=2.5f;
             transform.Translate(0,liftSpeed,0);
             Debug.Log("いけぇオソウジ君！");
         }
         if(Input.GetKeyUp(KeyCode.Space)){
-            float liftSpeed=2.5f;
             transform.Translate(0,-liftSpeed,0);
             Debug.Log("おかえりオソウジ君！");
         }
